@@ -1,0 +1,48 @@
+using pbr = global::System.Runtime.CompilerServices;
+using sys = global::System;
+using st = global::System.Text;
+using scg = global::System.Collections.Generic;
+
+namespace com.weldanix.corgi.protocol {
+  #region Messages
+  /// <summary>
+  /// Request message for an avatar list with a required callback.
+  /// </summary>
+  [global::ProtoBuf.ProtoContractAttribute(Name = @"CF_QueryAvatarListReq")]
+  public class CF_QueryAvatarListReq : global::ProtoBuf.IExtensible {
+    private global::ProtoBuf.IExtension extensionObject;
+
+    public CF_QueryAvatarListReq() {
+    }
+
+    #region Fields
+    private int _callback;
+    /// <summary>
+    /// Required, so the callback is always emitted, including the value 0.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int callback {
+      get { return _callback; }
+      set { _callback = value; }
+    }
+
+    private int _type = 0;
+    /// <summary>
+    /// Optional. A type of 0 is omitted.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      [global::System.ComponentModel.DefaultValue(0)]
+    public int type {
+      get { return _type; }
+      set { _type = value; }
+    }
+    #endregion
+
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) {
+      return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  #endregion
+  
+}

@@ -1,0 +1,23 @@
+namespace com.weldanix.corgi.protocol
+{
+    
+    //CG_RestartContinueReq
+    [global::ProtoBuf.ProtoContract(Name=@"CG_RestartContinueReq")]
+    public partial class CG_RestartContinueReq : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Optional: a callback of 0 is omitted, and the request then serializes to zero bytes.
+        /// </summary>
+        private int _callback = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using A;
 
 namespace ClientServerCommon
 {
@@ -645,7 +644,7 @@ namespace ClientServerCommon
 			
             public static bool Initialize()
             {
-                var flag = false;
+                var flag = true;
                 flag &= RegisterType("Unknown", Unknown);
                 flag &= RegisterType("Locked", Locked);
                 flag &= RegisterType("Passed", Passed);

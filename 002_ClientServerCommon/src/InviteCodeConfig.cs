@@ -116,7 +116,7 @@ namespace ClientServerCommon
         // one the index keeps; later entries stay in the list but cannot be found by id.
         if(id_useCodeReward.ContainsKey(reward.id))
         {
-          A.k.bo(GetType().Name + " ContainsKey 0x" + reward.id.ToString("X"));
+          Logger.Instance.Warn(GetType().Name + " ContainsKey 0x" + reward.id.ToString("X"));
           continue;
         }
         id_useCodeReward.Add(reward.id, reward);
@@ -127,7 +127,7 @@ namespace ClientServerCommon
         if(reward == null) continue;
         if(id_inviteReward.ContainsKey(reward.id))
         {
-          A.k.bo(GetType().Name + " ContainsKey 0x" + reward.id.ToString("X"));
+          Logger.Instance.Warn(GetType().Name + " ContainsKey 0x" + reward.id.ToString("X"));
           continue;
         }
         id_inviteReward.Add(reward.id, reward);

@@ -166,10 +166,10 @@ namespace ClientServerCommon
 					{
 						// Goods are indexed across every shop, not per shop, so ids must be unique
 						// in the whole config. The first occurrence is kept. A later duplicate is
-						// only passed to A.k.bo with its id in hex, and it keeps its default type.
+						// only logged by Logger.Instance.Warn with its id in hex, and it keeps its default type.
 						if (id_MysteryGoodMap.ContainsKey(good.id))
 						{
-							A.k.bo(this.GetType().Name + " ContainsKey 0x" + good.id.ToString("X"));
+							Logger.Instance.Warn(this.GetType().Name + " ContainsKey 0x" + good.id.ToString("X"));
 						}
 						else
 						{

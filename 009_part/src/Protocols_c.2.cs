@@ -106,7 +106,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // before varint encoding.
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // Extension data captured on read is emitted after the known fields, which preserves
@@ -160,13 +160,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num1 = instance.callback;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = instance.result;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         List<com.weldanix.corgi.protocol.ContinueSingleLamp> singleLampList1 = instance.accumulateLamps;
@@ -356,19 +356,19 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num1 = instance.callback;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = instance.pageId;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = instance.chessboardId;
         if (num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         global::ProtoBuf.IExtensible expansion = (global::ProtoBuf.IExtensible)instance;
@@ -439,13 +439,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num1 = instance.callback;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = instance.result;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         List<com.weldanix.corgi.protocol.PageTitle> pageTitles = instance.pageTitles;
@@ -473,13 +473,13 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         // value of 0 is treated as not set and omitted.
         if (num3 != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(num3, writer);
         }
         int num4 = instance.pageId;
         if (num4 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         string str = instance.pageName;
@@ -493,7 +493,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num5 = instance.didPick;
         if (num5 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         }
         List<com.weldanix.corgi.protocol.CombineFloor> combineFloors = instance.combineFloors;
@@ -519,7 +519,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num6 = instance.chessboardId;
         if (num6 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
         }
         global::ProtoBuf.IExtensible expansion = (global::ProtoBuf.IExtensible)instance;
@@ -669,25 +669,25 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num1 = instance.callback;
         if (num1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num1, writer);
         }
         int num2 = instance.pageId;
         if (num2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
         }
         int num3 = instance.floorIndex;
         if (num3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
         }
         int num4 = instance.chooseIndex;
         if (num4 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
         }
         // ignoreObjs go out in list order as field 5, one length-delimited entry per element, and
@@ -715,7 +715,7 @@ public sealed partial class Protocols_c : ProtoBuf.Meta.TypeModel
         int num5 = instance.chessboardId;
         if (num5 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
         }
         global::ProtoBuf.IExtensible expansion = (global::ProtoBuf.IExtensible)instance;

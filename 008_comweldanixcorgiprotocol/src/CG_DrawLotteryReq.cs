@@ -1,0 +1,30 @@
+using ProtoBuf;
+using System.ComponentModel;
+
+namespace com.weldanix.corgi.protocol
+{
+    [ProtoContract(Name = @"CG_DrawLotteryReq")]
+    public class CG_DrawLotteryReq : IExtensible
+    {
+        private int _callback = default(int);
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"callback", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int callback
+        {
+            get { return _callback; }
+            set { _callback = value; }
+        }
+        private int _lotteryIndex = default(int);
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name = @"lotteryIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int lotteryIndex
+        {
+            get { return _lotteryIndex; }
+            set { _lotteryIndex = value; }
+        }
+        private IExtension extensionObject;
+
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

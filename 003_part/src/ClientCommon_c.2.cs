@@ -201,7 +201,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // example, activityId 5 is written as bytes 08 05, tag (1<<3)|0 followed by the varint.
         if ((num = obj.activityId) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
         }
         {
@@ -281,7 +281,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // and varint DC 0B, since 1500 = 11*128 + 92.
         if ((num = obj.coolDownMillSeconds) != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64((long)num, writer);
         }
         {
@@ -310,7 +310,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         // the value came from an int.
         if ((num = obj.randomRewardSetId) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -374,7 +374,7 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         int num;
         if ((num = obj.activityId) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
         }
         {
@@ -441,14 +441,14 @@ public sealed partial class ClientCommon_c : global::ProtoBuf.Meta.TypeModel
         int num;
         if ((num = obj.activityId) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
         }
         // A zero dayId is skipped. For example, dayId 3 becomes bytes 10 03, where the header is
         // (2<<3)|0 = 0x10.
         if ((num = obj.dayId) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32((int)num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

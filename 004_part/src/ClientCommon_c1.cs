@@ -2,7 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed partial class ClientCommon_c1 : TypeModel {
+public sealed partial class ClientCommon_c : TypeModel {
 	/// <summary>
 	/// Reads one object for a numeric type key. The key selects the concrete type, and value is
 	/// cast to that type before the matching Read overload is called. The result is returned as

@@ -2305,7 +2305,7 @@ public sealed class ClientCommon_c3 : global::ProtoBuf.Meta.TypeModel
 	/// Casts value by key. A value of another type throws InvalidCastException before anything is
 	/// written.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
 	{
 		switch (key)
 		{
@@ -2342,7 +2342,7 @@ public sealed class ClientCommon_c3 : global::ProtoBuf.Meta.TypeModel
 	/// value is either null, which gives a fresh instance, or an existing instance whose fields are
 	/// merged with what the stream carries.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
 	{
 		switch (key)
 		{

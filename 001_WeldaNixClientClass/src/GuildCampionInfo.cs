@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using com.weldanix.message;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientClass
 {

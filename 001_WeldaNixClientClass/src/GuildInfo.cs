@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using com.weldanix.message;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientClass
 {

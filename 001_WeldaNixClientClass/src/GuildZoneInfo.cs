@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-using com.weldanix.message;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientClass
 {

@@ -1,4 +1,4 @@
-using com.weldanix.message;
+using com.weldanix.corgi.protocol;
 
 namespace WeldaNix.ClientClass
 {

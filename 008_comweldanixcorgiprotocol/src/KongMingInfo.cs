@@ -44,6 +44,15 @@ namespace com.weldanix.corgi.protocol
 			set { _isAnswerRight = value; }
 		}
 
+		private Question _question = null;
+		[global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"question", DataFormat = global::ProtoBuf.DataFormat.Default)]
+		[global::System.ComponentModel.DefaultValue(null)]
+		public Question question
+		{
+			get { return _question; }
+			set { _question = value; }
+		}
+
 		private Consumable _randomReward = null;
 		[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"randomReward", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]

@@ -1,5 +1,4 @@
 using com.weldanix.corgi.protocol;
-using com.weldanix.libnut.message;
 using WeldaNix.ClientClass;
 
 namespace WeldaNix.ClientHelper

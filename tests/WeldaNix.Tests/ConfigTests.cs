@@ -313,6 +313,8 @@ public class ConfigTests
         Assert.Equal(7, MeridianConfig._MeridianType.Parse("Unknown", 7));
         Assert.Equal(0, MeridianConfig._MeridianType.Parse(null));
         Assert.False(MeridianConfig._MeridianType.Initialize());
+        Assert.True(GuildCampionConfig.ZoneOrDungeonStat.Initialize());
+        Assert.Equal(GuildCampionConfig.ZoneOrDungeonStat.Passed, GuildCampionConfig.ZoneOrDungeonStat.Parse("Passed"));
         Assert.Equal(MeridianConfig._MeridianType.Twelve, MeridianConfig._MeridianType.Parse("Twelve"));
         Assert.Equal(0, EquipmentConfig._Type.Parse("Twelve"));
         Assert.Equal(5, _OpenFunctionType.Parse("Any", 5));

@@ -26,20 +26,19 @@ public class HandlerTests
         return Serializer.Deserialize<T>(new MemoryStream(b, 8, b.Length - 8));
     }
 
-    static byte[] Frame(int id, object proto)
+    // A reply frame as the server's end writes it, with the same Transmitter.
+    static MemoryStream Frame<T>(int id, T proto)
     {
-        var body = new MemoryStream();
-        Serializer.NonGeneric.Serialize(body, proto);
-        var head = new byte[8];
-        BinaryPrimitives.WriteInt32BigEndian(head, id);
-        BinaryPrimitives.WriteInt32BigEndian(head.AsSpan(4), (int)body.Length);
-        return head.Concat(body.ToArray()).ToArray();
+        var frame = new MemoryStream();
+        Assert.True(new Transmitter(frame, Ser).Send(proto, id));
+        frame.Position = 0;
+        return frame;
     }
 
     // Feeds one reply frame to the receive side with the handler subscribed; what the logic got.
     object[] Reply<T>(int id, OnMessageReceived handler, T reply)
     {
-        var d = new MessageDispatcher(new MemoryStream(Frame(id, reply)), Ser);
+        var d = new MessageDispatcher(Frame(id, reply), Ser);
         d.Subscribe(id, typeof(T), handler);
         Assert.True(d.ReceiveOne());
         return logic.Args;
@@ -274,7 +273,7 @@ public class HandlerTests
     {
         var h = new CG_CompleteTutorialReqHandler(logic, Tx);
         var calls = new List<string>();
-        var d = new MessageDispatcher(new MemoryStream(Frame(327797, new P.GC_CompleteTutorialRes { callback = 1 })), Ser);
+        var d = new MessageDispatcher(Frame(327797, new P.GC_CompleteTutorialRes { callback = 1 }), Ser);
         d.Subscribe(327797, typeof(P.GC_CompleteTutorialRes), m => { calls.Add("older"); return HandlerAction.CONTINUE; });
         d.Subscribe(327797, typeof(P.GC_CompleteTutorialRes), h.OnGC_CompleteTutorialRes);
         d.Subscribe(327799, typeof(P.GC_CompleteTutorialRes), m => { calls.Add("other id"); return HandlerAction.CONTINUE; });

@@ -85,34 +85,27 @@ public class ConfigModelTests
         Assert.Single(read.lotteryActivitys);
     }
 
-    static T Load<T>(string xml) where T : Configuration, new()
-    {
-        var cfg = new T();
-        cfg.LoadFromXml(SecurityElementXml.Parse(xml));
-        return cfg;
-    }
-
     [Fact]
     public void ClientCommon_c_ReadsXmlLoadedConfigsAsTheAttributeModelWroteThem()
     {
         EquipmentConfig.Initizlize();
         MeridianConfig.Initizlize();
-        var sixDoors = Load<SixDoorsConfig>(@"<SixDoorsConfig MaxRankCount='50'><IntervalTimeSeconds>60</IntervalTimeSeconds>
+        var sixDoors = ConfigTests.Load<SixDoorsConfig>(@"<SixDoorsConfig MaxRankCount='50'><IntervalTimeSeconds>60</IntervalTimeSeconds>
             <Doors><Door DoorId='10' EveryTimeRewardLine='3'><Reward Id='1A' Count='2' Possibility='0.5'/></Door></Doors>
             <RankRewardSet Desc='d'><RankReward FromRank='1' ToRank='3'><Reward Id='2'/></RankReward></RankRewardSet>
-            <Rules><RuleDesc Title='T' Desc='D'/></Rules></SixDoorsConfig>");
-        var equipment = Load<EquipmentConfig>(@"<EquipmentConfig>
+            <Rules><RuleDesc Title='T' Desc='D'/></Rules></SixDoorsConfig>", false);
+        var equipment = ConfigTests.Load<EquipmentConfig>(@"<EquipmentConfig>
             <BreakthroughSet QualityLevel='3'><Setting FromTimes='2' SameCostCount='2' ItemCostItemId='FF'/><StoneAffectAttribute BreakFactor='1.1'/></BreakthroughSet>
             <EquipmentSet><Equipment Id='1001' Type='Weapon' WeaponType='Dart' QualityLevel='3' UpgradeRequirementMoneyFactor='1.5'>
               <EquipScorll Id='2001' Count='10'/><SellReward Id='5' Count='2'/>
               <StoneSlot DefaultMaxValue='10' Delta='2' LevelDelta='3' MaxValue='100'/></Equipment></EquipmentSet>
             <SuiteSet><Suite Name='S'><EquipmentId>1001</EquipmentId><Assemble RequiredCount='2'><PropertyModifierSet/></Assemble></Suite></SuiteSet>
-            </EquipmentConfig>");
-        var meridian = Load<MeridianConfig>(@"<MeridianConfig><MeridianConfigSet><MeridianConfigSetting QualityLevel='3'>
+            </EquipmentConfig>", false);
+        var meridian = ConfigTests.Load<MeridianConfig>(@"<MeridianConfig><MeridianConfigSet><MeridianConfigSetting QualityLevel='3'>
             <MeridianGroup Type='Eight'><MeridianSet><Meridian Id='10' Name='M'>
               <CostSet FromStep='5'><Cost Id='7' Count='10' Increase='3'/></CostSet></Meridian></MeridianSet></MeridianGroup>
             </MeridianConfigSetting></MeridianConfigSet>
-            <MeridianBuff Id='20'><Buff Id='21'><ModifierSet/></Buff></MeridianBuff></MeridianConfig>");
+            <MeridianBuff Id='20'><Buff Id='21'><ModifierSet/></Buff></MeridianBuff></MeridianConfig>", false);
 
         var model = new ClientCommon_c();
         foreach (Configuration cfg in new Configuration[] { sixDoors, equipment, meridian })

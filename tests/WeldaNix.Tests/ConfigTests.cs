@@ -10,7 +10,7 @@ public class ConfigTests
 {
     static SecurityElement X(string xml) => SecurityElementXml.Parse(xml);
 
-    static T Load<T>(string xml, bool construct = true) where T : Configuration, new()
+    internal static T Load<T>(string xml, bool construct = true) where T : Configuration, new()
     {
         var cfg = new T();
         cfg.LoadFromXml(X(xml));

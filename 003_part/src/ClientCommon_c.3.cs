@@ -2650,7 +2650,7 @@
             case 91: Write((global::ClientServerCommon.ActivityConfig.LevelRewardActivity)value, dest); break;
             case 93: Write((global::ClientServerCommon.ActivityConfig.MonthCardActivity)value, dest); break;
             case 101: Write((global::ClientServerCommon.Reward)value, dest); break;
-            default: break;
+            default: throw new System.NotSupportedException("ClientCommon_c holds no Write for " + value.GetType().FullName);
             }
         }
     }

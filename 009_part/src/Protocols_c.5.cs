@@ -42,7 +42,7 @@ public sealed partial class Protocols_c : TypeModel
             case 665: Write((com.weldanix.corgi.protocol.IgnoreObj)value, dest); break;
             case 666: Write((com.weldanix.corgi.protocol.CombineFloor)value, dest); break;
             case 667: Write((com.weldanix.corgi.protocol.PageTitle)value, dest); break;
-            default: break;
+            default: throw new System.NotSupportedException("Protocols_c holds no Write for " + value.GetType().FullName);
         }
     }
 
@@ -75,7 +75,7 @@ public sealed partial class Protocols_c : TypeModel
             case 665: return Read((com.weldanix.corgi.protocol.IgnoreObj)value, source);
             case 666: return Read((com.weldanix.corgi.protocol.CombineFloor)value, source);
             case 667: return Read((com.weldanix.corgi.protocol.PageTitle)value, source);
-            default: return null;
+            default: throw new System.NotSupportedException("Protocols_c holds no Read for " + System.Linq.Enumerable.First(knownTypes, pair => pair.Value == key).Key.FullName);
         }
     }
 

@@ -84,4 +84,20 @@ public class ProtocolModelTests
         model.Serialize(output, message);
         Assert.Equal(wire, output.ToArray());
     }
+
+    [Fact]
+    public void PrecompiledModelsRefuseATableTypeTheyHoldNoReadWriteFor()
+    {
+        var message = new GC_QueryContinueRes { callback = 1 };
+        var protocols = new Protocols_c();
+        var thrown = Assert.Throws<System.NotSupportedException>(() => protocols.Serialize(new MemoryStream(), message));
+        Assert.Contains(typeof(GC_QueryContinueRes).FullName, thrown.Message);
+        var wire = new MemoryStream();
+        RuntimeTypeModel.Default.Serialize(wire, message);
+        wire.Position = 0;
+        thrown = Assert.Throws<System.NotSupportedException>(() => protocols.Deserialize(wire, null, typeof(GC_QueryContinueRes)));
+        Assert.Contains(typeof(GC_QueryContinueRes).FullName, thrown.Message);
+        thrown = Assert.Throws<System.NotSupportedException>(() => new ClientCommon_c().Serialize(new MemoryStream(), new ClientServerCommon.SixDoorsConfig()));
+        Assert.Contains(typeof(ClientServerCommon.SixDoorsConfig).FullName, thrown.Message);
+    }
 }
